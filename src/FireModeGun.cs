@@ -1,0 +1,7 @@
+/// <summary>
+/// NoWeapon is the first value, so an unset field means no weapon.
+/// </summary>
+public enum FireModeGun
+{
+    NoWeapon, Semi, Auto, BurstSemi, BurstAuto, Shotgun, Launcher
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace UnityStandardAssets.Vehicles.Car
+{
+    /// <summary>
+    /// Which wheels receive engine torque.
+    /// </summary>
+    internal enum CarDriveType
+    {
+        FrontWheelDrive,
+        RearWheelDrive,
+        FourWheelDrive
+    }
+}
