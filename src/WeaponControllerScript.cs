@@ -16,7 +16,7 @@ public class WeaponControllerScript : MonoBehaviour
         // Drop and clear the old slot before filling it, since currentWeapon still names the slot
         // being replaced.
         PlayerWeapon.DropWeapon(PlayerWeapon.currentWeapon, 2);
-        PlayerWeapon.weaponList[PlayerWeapon.currentWeapon].inUse = false;
+        PlayerWeapon.weaponsInUse[PlayerWeapon.currentWeapon].inUse = false;
         PlayerWeapon.weaponsInUse[PlayerWeapon.currentWeapon] = PlayerWeapon.weaponList[i];
         PlayerWeapon.weaponList[i].inUse = true;
         PlayerWeapon.DeselectWeapon(1);

@@ -24,10 +24,10 @@ public class WeaponsPlayer : MonoBehaviour
 
     // The second argument of these three would time or animate the change in the engine; nothing
     // here shows it.
+    // The slot keeps the dropped weapon until the caller fills it again.
     public void DropWeapon(int slot, int delay)
     {
         weaponsInUse[slot].inUse = false;
-        weaponsInUse[slot] = null;
     }
 
     public void DeselectWeapon(int delay)

@@ -9,9 +9,9 @@ public class WeaponControllerScriptTests
     {
         var weapons = new[] { new WeaponsPlayer.Weapon(), new WeaponsPlayer.Weapon(),
             new WeaponsPlayer.Weapon(), new WeaponsPlayer.Weapon() };
-        // Slot 0 holds weapon 2, not weaponList[currentWeapon], so only DropWeapon clears it.
-        weapons[2].inUse = weapons[1].inUse = true;
-        var player = new WeaponsPlayer { weaponList = weapons, weaponsInUse = new[] { weapons[2], weapons[1] } };
+        // Slot 0 holds weapon 2, while weaponList[currentWeapon] is weapon 0, still held in slot 1.
+        weapons[2].inUse = weapons[0].inUse = true;
+        var player = new WeaponsPlayer { weaponList = weapons, weaponsInUse = new[] { weapons[2], weapons[0] } };
         var controller = new WeaponControllerScript { GunsIndexs = new[] { 0, 1, 3 }, PlayerWeapon = player };
         PlayerPrefs.SetInt("SelectedWeapon", 2);
 
@@ -24,6 +24,6 @@ public class WeaponControllerScriptTests
         Assert.Same(weapons[3], player.drawnWeapon);
         Assert.True(weapons[3].inUse);
         Assert.False(weapons[2].inUse);
-        Assert.True(weapons[1].inUse);
+        Assert.True(weapons[0].inUse);
     }
 }
